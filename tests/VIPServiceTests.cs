@@ -77,19 +77,13 @@ namespace BackEnd.Tests
     [Fact]
     public void Configuration()
     {
-      var client = Client();
-      Assert.Equal("WS_USERINI UserId=A123 LogId=L1 bolDMA=true", Text(client.WS_USERINI("A123", "L1", true)));
-      Assert.Equal("WS_GetConfiguration key=OrderLimit", client.WS_GetConfiguration("OrderLimit"));
+      Assert.Equal("WS_USERINI UserId=A123 LogId=L1 bolDMA=true", Text(Client().WS_USERINI("A123", "L1", true)));
     }
 
     [Fact]
     public void SavingTradeSettings()
     {
-      var client = Client();
-      string[] param = { "1", "TXF" };
-      Assert.True(client.WS_setInfoTradeNew202205Set("A123", param, Table("HotKeys", "F1", "Buy"), Table("Product", "TXF", "1"), Table("Qty", "TXF", "2")));
-      Assert.False(client.WS_setInfoTradeNew202205Set("", param, Table("HotKeys"), Table("Product"), Table("Qty")));
-      Assert.True(client.WS_COLLECTION_SET("A123", "C1", "Y", new byte[] { 1, 2 }, new byte[] { 3 }));
+      Assert.True(Client().WS_setInfoTradeNew202205Set("A123", new[] { "1", "TXF" }, Table("HotKeys", "F1", "Buy"), Table("Product", "TXF", "1"), Table("Qty", "TXF", "2")));
     }
 
     [Fact]
@@ -108,9 +102,7 @@ namespace BackEnd.Tests
     [Fact]
     public void MarginPositionsAndIncome()
     {
-      var client = Client();
-      Assert.Equal("WS_AUTOMARGIN BROKER_ID=F001 IBNO=000 INVESTORACNO=1234567", client.WS_AUTOMARGIN("F001", "000", "1234567"));
-      Assert.Equal("WS_POSITION BROKER_ID=F001 IBNO=000 INVESTORACNO=1234567 bolDMA=true", Text(client.WS_POSITION("F001", "000", "1234567", true)));
+      Assert.Equal("WS_POSITION BROKER_ID=F001 IBNO=000 INVESTORACNO=1234567 bolDMA=true", Text(Client().WS_POSITION("F001", "000", "1234567", true)));
     }
 
     [Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Text;
 using System.Threading;
@@ -12,7 +13,8 @@ namespace BackEnd.Tests
   {
     public OrderCounter(string log, int perSecond, int perMinute, long window)
     {
-      logFile = log;
+      if (log != null)
+        logFile = log;
       MaxCountSecond = perSecond;
       MaxCountMinute = perMinute;
       Second = window;
@@ -66,19 +68,49 @@ namespace BackEnd.Tests
       Encoding big5 = Encoding.GetEncoding(950);
       File.WriteAllText(log, "下單紀錄\r\n", big5);
       var counter = new OrderCounter(log, 1, 100, Window);
-      counter.BySecond();
-      counter.BySecond();
-      counter.ByMinute();
+      CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+      Thread.CurrentThread.CurrentCulture = new CultureInfo("th-TH");
+      try
+      {
+        counter.BySecond();
+        counter.BySecond();
+        counter.ByMinute();
+      }
+      finally
+      {
+        Thread.CurrentThread.CurrentCulture = culture;
+      }
 
       string[] lines = File.ReadAllText(log, big5).Split(new[] { "\r\n" }, StringSplitOptions.None);
       Assert.Equal(5, lines.Length);
       Assert.Equal("下單紀錄", lines[0]);
       string stamp = @"^\d{4}/\d{2}/\d{2} \d{2}:\d{2}:\d{2}\.\d{3}  ms : \d+ count = ";
       Assert.Matches(stamp + "1$", lines[1]);
+      Assert.StartsWith(DateTime.Now.Year + "/", lines[1]);
       Assert.Matches(stamp + "1$", lines[2]);
       Assert.Matches(stamp + "1$", lines[3]);
       Assert.Equal("", lines[4]);
       File.Delete(log);
+    }
+
+    [Fact]
+    public void DefaultLogIsInTheUsersVIPTradingSystemFolder()
+    {
+      string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "VIPTradingSystem");
+      bool made = !Directory.Exists(folder);
+      string log = Path.Combine(folder, "API", "LOG", "watchCount.log");
+      Directory.CreateDirectory(Path.GetDirectoryName(log));
+      long before = File.Exists(log) ? new FileInfo(log).Length : 0;
+      try
+      {
+        new OrderCounter(null, 1, 100, Window).BySecond();
+        Assert.True(new FileInfo(log).Length > before);
+      }
+      finally
+      {
+        if (made)
+          Directory.Delete(folder, true);
+      }
     }
 
     [Fact]

@@ -10,7 +10,7 @@ namespace com.solnobex.tool
 	/// </summary>
   public class watchCount : IDisposable
   {
-    private string _logfile = Environment.GetFolderPath(Environment.SpecialFolder.UserProfile) + "\\VIPTradingSystem\\API\\LOG\\watchCount.log";
+    private string _logfile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "VIPTradingSystem", "API", "LOG", "watchCount.log");
     private StreamWriter logStreamWriter;
     private int _Counts_MAX = 5;
     private int _Counts = 0;
@@ -134,7 +134,7 @@ namespace com.solnobex.tool
           this._watchm.Reset();
           this._watchm.Stop();
           this._watchm.Start();
-          this._Countm = 0;
+          this._Countm = 1;
         }
         else
         {
@@ -187,7 +187,7 @@ namespace com.solnobex.tool
           this._watchs.Reset();
           this._watchs.Stop();
           this._watchs.Start();
-          this._Counts = 0;
+          this._Counts = 1;
         }
         else
         {
@@ -205,7 +205,7 @@ namespace com.solnobex.tool
 
     private void WriteLog(string text)
     {
-      string txt = System.DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss.fff") + "  " + text + "\r\n";
+      string txt = System.DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "  " + text + "\r\n";
       try
       {
         System.IO.File.AppendAllText(_logfile, txt, Encoding.GetEncoding(950));

@@ -3,8 +3,9 @@
 // - a string result: the operation's name, then each argument as name=value (an argument with child elements,
 //   such as a string array or a DataTable, gives the texts of its leaf elements joined by commas);
 // - a byte[] result: that same text in UTF-8;
-// - a bool result: true when the first argument (the user id) is not empty;
-// - WS_SAVELOG: writes bytData to the file filename in the folder userid under its log folder;
+// - a bool result: true when the user id argument is not empty;
+// - WS_SAVELOG: writes bytData to the file filename in the folder userid under its log folder (a name that leads
+//   out of that folder is a call it cannot carry out);
 // - an unknown operation, or a call it cannot carry out: a SOAP Fault with HTTP status 500.
 // Usage: VIPServiceStandIn.exe [prefix, default http://localhost:8080/] [log folder, default the temp folder]
 using System;
@@ -73,8 +74,16 @@ namespace VIPServiceStandIn
                 byte[] body = Encoding.UTF8.GetBytes(new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap), new XElement(Soap + "Body", answer)).ToString(SaveOptions.DisableFormatting));
                 context.Response.ContentType = "text/xml; charset=utf-8";
                 context.Response.ContentLength64 = body.Length;
-                context.Response.OutputStream.Write(body, 0, body.Length);
-                context.Response.Close();
+                try
+                {
+                    context.Response.OutputStream.Write(body, 0, body.Length);
+                    context.Response.Close();
+                }
+                catch (Exception e) when (e is IOException || e is HttpListenerException)
+                {
+                    // The caller dropped the connection, as a cancelled or timed-out call does: serve the next one.
+                    context.Response.Abort();
+                }
             }
         }
 
@@ -86,16 +95,20 @@ namespace VIPServiceStandIn
             string text = operation + string.Concat(arguments.Select(a => " " + a.Name.LocalName + "=" + Value(a)));
             if (operation == VoidResult)
             {
-                string folder = Path.Combine(logFolder, Value(call.Element(Tempuri + "userid")));
+                string root = Path.GetFullPath(logFolder).TrimEnd(Path.DirectorySeparatorChar);
+                string folder = Path.GetFullPath(Path.Combine(root, Value(call.Element(Tempuri + "userid"))));
+                string file = Path.GetFullPath(Path.Combine(folder, Value(call.Element(Tempuri + "filename"))));
+                if ((folder != root && Path.GetDirectoryName(folder) != root) || Path.GetDirectoryName(file) != folder)
+                    throw new ArgumentException("The log file must be in the user's folder under the log folder");
                 Directory.CreateDirectory(folder);
-                File.WriteAllBytes(Path.Combine(folder, Value(call.Element(Tempuri + "filename"))), Convert.FromBase64String(Value(call.Element(Tempuri + "bytData"))));
+                File.WriteAllBytes(file, Convert.FromBase64String(Value(call.Element(Tempuri + "bytData"))));
                 return response;
             }
             string result;
             if (StringResults.Contains(operation))
                 result = text;
             else if (BoolResults.Contains(operation))
-                result = arguments.Count > 0 && Value(arguments[0]) != "" ? "true" : "false";
+                result = Value(arguments.FirstOrDefault(a => a.Name.LocalName.Equals("userid", StringComparison.OrdinalIgnoreCase))) != "" ? "true" : "false";
             else if (ByteResults.Contains(operation))
                 result = Convert.ToBase64String(Encoding.UTF8.GetBytes(text));
             else
